@@ -75,6 +75,7 @@ namespace Jalnotix
             using (var httpResult = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead))
             {
                 var totalLength = httpResult.Content.Headers.ContentLength;
+                Directory.CreateDirectory(Path.GetDirectoryName(Location));
                 var writeStream = new FileStream(Location, FileMode.Create,
                     FileAccess.ReadWrite);
                 var readStream = await httpResult.Content.ReadAsStreamAsync();

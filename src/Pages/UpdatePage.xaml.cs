@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -19,6 +20,19 @@ namespace Jalnotix.Pages
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
+            welLabel.Content = $"{e.NewValue}%";
+        }
+
+        /// <summary>
+        /// 依次检查、下载、解压最新安装包,随后进入用户页
+        /// </summary>
+        private async void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            var upgrader = new ClientUpgrader();
+            upgrader.ProgressChanged += (s, args) => Dispatcher.Invoke(() => progressBar.Value = upgrader.Progress);
+            await upgrader.Download(await upgrader.Check());
+            await Task.Run(() => upgrader.Update());
+            NavigationService.Navigate(new UserPage());
         }
     }
 }

@@ -8,7 +8,8 @@ namespace Jalnotix.Pages
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return null;
+            var status = (DownStatus)value;
+            return status == DownStatus.Completed ? DIType.LocateTarget : status == DownStatus.DownloadPending ? DIType.Download : DIType.LocateSource;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -7,7 +7,7 @@ using System.Timers;
 using System.Windows.Threading;
 using Microsoft.Win32;
 using Jalnotix.Pages;
-using Momax.Settings;
+using Cynevia.Settings;
 
 namespace Jalnotix.Windows
 {
@@ -30,7 +30,7 @@ namespace Jalnotix.Windows
                     if (appInfo.settings.enable > 0)
                     {
                         _timer.Stop();
-                        var answer = MessageBox.Show(Utils.CurLang == Momax.Settings.Language.Chinese ? "版本过低，是否升级？" : "Version too low, upgrade or not?", MainWindow.AppShortName, MessageBoxButton.YesNo);
+                        var answer = MessageBox.Show(Utils.CurLang == Cynevia.Settings.Language.Chinese ? "版本过低，是否升级？" : "Version too low, upgrade or not?", MainWindow.AppShortName, MessageBoxButton.YesNo);
                         if (answer == MessageBoxResult.Yes)
                         {
                             Uri linkUri;
@@ -50,6 +50,7 @@ namespace Jalnotix.Windows
 
         public void ChangeLang(Language lang)
         {
+            Utils.CurLang = lang;
         }
         bool _downClickOpen;
 
@@ -65,6 +66,7 @@ namespace Jalnotix.Windows
         }
         private void btnMin_Click(object sender, RoutedEventArgs e)
         {
+            WindowState = WindowState.Minimized;
         }
 
         private void btnCancel_Click(object sender, MouseButtonEventArgs e)

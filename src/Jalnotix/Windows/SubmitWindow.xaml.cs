@@ -18,6 +18,7 @@ namespace Jalnotix.Windows
         {
             set
             {
+                Background = new System.Windows.Media.SolidColorBrush(value);
             }
         }
 
@@ -25,6 +26,8 @@ namespace Jalnotix.Windows
         {
             set
             {
+                submit.Content = value == Cynevia.Settings.Language.Chinese ? "确定" : "OK";
+                cancel.Content = value == Cynevia.Settings.Language.Chinese ? "取消" : "Cancel";
             }
         }
 

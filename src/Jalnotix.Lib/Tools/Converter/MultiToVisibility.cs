@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Windows;
 using System.Windows.Data;
 
 namespace  Jalnotix
@@ -8,7 +9,7 @@ namespace  Jalnotix
     {
         object IMultiValueConverter.Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            return null;
+            return Array.TrueForAll(values, value => true.Equals(value)) ? Visibility.Visible : Visibility.Collapsed;
         }
 
         object[] IMultiValueConverter.ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)

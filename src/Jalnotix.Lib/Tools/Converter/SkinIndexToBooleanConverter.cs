@@ -7,12 +7,12 @@ namespace Jalnotix
     {
         public object Convert(object value, Type type, object parameter, System.Globalization.CultureInfo culture)
         {
-            return null;
+            return value?.ToString() == parameter?.ToString();
         }
 
         public object ConvertBack(object value, Type type, object parameter, System.Globalization.CultureInfo culture)
         {
-            return null;
+            return true.Equals(value) ? System.Convert.ToInt32(parameter) : Binding.DoNothing;
         }
     }
 }

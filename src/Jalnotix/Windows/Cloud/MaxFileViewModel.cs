@@ -1,5 +1,5 @@
 using System;
-using Momax.Core.ViewModels;
+using Cynevia.Core.ViewModels;
 
 namespace Jalnotix.Windows.Cloud
 {
@@ -19,61 +19,61 @@ namespace Jalnotix.Windows.Cloud
         public bool IsSelected
         {
             get => _isSelected;
-            set => Set(ref _isSelected, value);
+            set => SetProperty(ref _isSelected, value);
         }
 
         public int TaskId
         {
             get => _taskId;
-            set => Set(ref _taskId, value);
+            set => SetProperty(ref _taskId, value);
         }
 
         public string FileName
         {
             get => _fileName;
-            set => Set(ref _fileName, value);
+            set => SetProperty(ref _fileName, value);
         }
 
         public string FilePath
         {
             get => _filePath;
-            set => Set(ref _filePath, value);
+            set => SetProperty(ref _filePath, value);
         }
 
         public MaxTaskStatus Status
         {
             get => _status;
-            set => Set(ref _status, value);
+            set => SetProperty(ref _status, value);
         }
 
         public DateTime Date
         {
             get => _date;
-            set => Set(ref _date, value);
+            set => SetProperty(ref _date, value);
         }
 
         public int Progress
         {
             get => _progress;
-            set => Set(ref _progress, value);
+            set => SetProperty(ref _progress, value);
         }
 
         public int CurrentVersion
         {
             get => _currentVersion;
-            set => Set(ref _currentVersion, value);
+            set => SetProperty(ref _currentVersion, value);
         }
 
         public int TargetVersion
         {
             get => _targetVersion;
-            set => Set(ref _targetVersion, value);
+            set => SetProperty(ref _targetVersion, value);
         }
 
         public string DownloadUrl
         {
             get => _downloadUrl;
-            set => Set(ref _downloadUrl, value);
+            set => SetProperty(ref _downloadUrl, value);
         }
 
         public MaxFileViewModel(
