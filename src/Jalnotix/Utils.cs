@@ -18,7 +18,7 @@ namespace Jalnotix
         public static Language CurLang { get; set; }
 
         /// <summary>
-        /// 以本程序版本向服务端询问程序信息,连不上时按不需升级
+        /// 以本程序版本向服务端询问程序信息,连不上或超时时按不需升级
         /// </summary>
         public static async Task<AppInfo> GetAppInfo()
         {
@@ -31,6 +31,10 @@ namespace Jalnotix
                 }
             }
             catch (HttpRequestException)
+            {
+                return new AppInfo();
+            }
+            catch (TaskCanceledException)
             {
                 return new AppInfo();
             }
