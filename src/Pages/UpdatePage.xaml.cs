@@ -12,13 +12,11 @@ namespace Jalnotix.Pages
     {
         private bool flag;
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public UpdatePage()
         {
             InitializeComponent();
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
             welLabel.Content = $"{e.NewValue}%";

@@ -10,13 +10,11 @@ namespace Jalnotix.Pages
     {
         private bool flag;
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public UserPage()
         {
             InitializeComponent();
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void HandleRoutedEvent(object sender, RoutedEventArgs e)
         {
         }
