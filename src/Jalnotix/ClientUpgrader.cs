@@ -87,20 +87,20 @@ namespace Jalnotix
                 {
                     var byteArray = new byte[BUFFER_SIZE];
                     var measurestart = System.Diagnostics.Stopwatch.StartNew();
-                    var curr_size = await readStream.ReadAsync(byteArray, 0, byteArray.Length);
-                    if (curr_size == 0)
+                    var readSize = await readStream.ReadAsync(byteArray, 0, byteArray.Length);
+                    if (readSize == 0)
                         break;
-                    await writeStream.WriteAsync(byteArray, 0, curr_size);
+                    await writeStream.WriteAsync(byteArray, 0, readSize);
                     measurestart.Stop();
                     sumTime += measurestart.Elapsed;
-                    currSize += curr_size;
+                    currSize += readSize;
                     if (totalLength.HasValue)
                         Progress = (int)(currSize * 100m / totalLength.Value);
                 }
                 readStream.Close();
                 writeStream.Close();
-                var endtime = (DateTime.Now - startTime);
-                ConsoleHelper.WriteLine("下载结束，实际时间：" + endtime.ToString(), ConsoleColor.Cyan);
+                var elapsed = DateTime.Now - startTime;
+                ConsoleHelper.WriteLine("下载结束，实际时间：" + elapsed.ToString(), ConsoleColor.Cyan);
 #if DEBUG
                 ConsoleHelper.WriteLine("下载结束，仅测量时间：" + sumTime.ToString(), ConsoleColor.Red);
 #endif
@@ -113,20 +113,19 @@ namespace Jalnotix
         /// </summary>
         public bool Update()
         {
-            string DefaultDir = UnzipDirectory;
-            if (!Directory.Exists(DefaultDir))
-                Directory.CreateDirectory(DefaultDir);
+            if (!Directory.Exists(UnzipDirectory))
+                Directory.CreateDirectory(UnzipDirectory);
 
             using (ZipArchive archive = ZipFile.OpenRead(Location))
             {
-                var counter = archive.Entries.Count;
+                var entryCount = archive.Entries.Count;
                 int count = 0;
                 foreach (ZipArchiveEntry entry in archive.Entries)
                 {
                     count++;
                     entry.ExtractToDirectory(UnzipDirectory,true);
-                    if (counter>1)
-                    Progress =(int)(count * 100m/(counter * 1m) );
+                    if (entryCount > 1)
+                        Progress = (int)(count * 100m / entryCount);
                 }
                 return true;
             }
